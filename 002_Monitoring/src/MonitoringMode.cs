@@ -1,12 +1,12 @@
 namespace Monitoring
 {
     /// <summary>
-    /// Which data source the monitoring reads from. NONE is the default value.
+    /// Which data source the monitoring reads from. none is the default value.
     /// </summary>
     public enum MonitoringMode
     {
-        NONE,
-        CMM,
-        DB
+        none,
+        cmm,
+        database
     }
 }

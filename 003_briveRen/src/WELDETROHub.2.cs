@@ -14,6 +14,100 @@ namespace briveRen
     /// </summary>
     public partial class WELDETROHub : Hub
     {
+        public static WeldetroConfig CONFIG;
+        private static bool tasksStarted = false;
+        public static List<WELDETROConnection> ConnectionList = new List<WELDETROConnection>();
+
+        /// <summary>
+        /// Liest die Einstellungen aus WELDETRO/weldetro.xml
+        /// </summary>
+        private static void readConfig()
+        {
+            CONFIG = new WeldetroConfig();
+            CONFIG.setSettings();
+        }
+
+        /// <summary>
+        /// Neuer Client: eigene Session mit dem konfigurierten User, Modul und Sprache; startet das
+        /// Monitoring, wenn es konfiguriert ist.
+        /// </summary>
+        public override System.Threading.Tasks.Task OnConnected()
+        {
+            int handle;
+            ws.WebConnect(CONFIG.Module, CONFIG.Lang, CONFIG.user, CONFIG.pw, "", out handle);
+            WELDETROConnection newSession = new WELDETROConnection()
+            {
+                User = CONFIG.user,
+                Passwort = CONFIG.pw,
+                ID = Context.ConnectionId,
+                Handle = handle,
+                dtUnit = 3,
+                EndDate = DateTime.Parse("1.5.2014"),
+                StartDate = CalcNewDate(-4, DateTime.Parse("1.5.2014"), 3),
+                QConfig = CONFIG,
+                langKey = CONFIG.Lang,
+                ModuleKey = CONFIG.Module
+            };
+            lock (ConnectionList)
+            {
+                ConnectionList.Add(newSession);
+            }
+            startDB();
+            if (CONFIG.MonitoringConfig != null)
+            {
+                startMonitoring(newSession);
+            }
+            return base.OnConnected();
+        }
+
+        /// <summary>
+        /// Client weg: Session beenden; die Monitoring-Schleife endet damit von selbst.
+        /// </summary>
+        public override System.Threading.Tasks.Task OnDisconnected(bool stopCalled)
+        {
+            WELDETROConnection c = FindConnection();
+            if (c != null)
+            {
+                ws.WebDisconnect(c.Handle);
+                lock (ConnectionList)
+                {
+                    ConnectionList.Remove(c);
+                }
+            }
+            return base.OnDisconnected(stopCalled);
+        }
+
+        /// <summary>
+        /// Verbindung des anfragenden Clients, null wenn keine besteht
+        /// </summary>
+        private WELDETROConnection FindConnection(int id = 0)
+        {
+            return FindConnectionById(Context.ConnectionId);
+        }
+
+        private static WELDETROConnection FindConnectionById(string id)
+        {
+            lock (ConnectionList)
+            {
+                return ConnectionList.Find(c => c.ID == id);
+            }
+        }
+
+        /// <summary>
+        /// Sprache und Auswertestrategie der neuen Session setzen
+        /// </summary>
+        private void startDB()
+        {
+            WELDETROConnection c = FindConnection();
+            ws.SetLanguage(c.Handle, CONFIG.Lang);
+            ws.SetEvaluationStrategy(c.Handle, CONFIG.Module, CONFIG.strategy);
+        }
+
+        private void changeModule(int newModule)
+        {
+            CONFIG.Module = newModule;
+        }
+
         /// <summary>
         /// Fordert den Client zum erneuten Verbinden auf.
         /// </summary>
@@ -279,7 +373,7 @@ namespace briveRen
         {
             StringBuilder Buffer = new StringBuilder();
             Buffer.Append("<!-- Configured via Site. " + DateTime.Now.ToString() + " -->");
-            Buffer.Append("<template");
+            Buffer.Append("<Template");
             Buffer.Append(" Name=\"" + System.Security.SecurityElement.Escape(templateName) + "\"");
             Buffer.Append(">");
             Buffer.Append("<Graphics>");
@@ -288,7 +382,7 @@ namespace briveRen
                 Buffer.Append("<Graphic");
                 Buffer.Append(" ID=\"" + grKeys[j] + "\"");
                 Buffer.Append(" subID=\"" + grSubKeys[j] + "\"");
-                Buffer.Append(" Index=\"" + j + "\"");
+                Buffer.Append(" Index=\"" + (j + 1) + "\"");
                 Buffer.Append(">");
                 Buffer.Append("<Position");
                 Buffer.Append(" Left=\"" + position[j][0] + "\"");
@@ -299,7 +393,7 @@ namespace briveRen
                 Buffer.Append("</Graphic>");
             }
             Buffer.Append("</Graphics>");
-            Buffer.Append("</template>");
+            Buffer.Append("</Template>");
             // Now append new Template to the correct position inside the xml file
             String fileContent = System.IO.File.ReadAllText(System.AppDomain.CurrentDomain.BaseDirectory + CONFIG.layoutFilePath);
             int LayoutsEnd = fileContent.ToUpper().IndexOf("</TEMPLATES>");

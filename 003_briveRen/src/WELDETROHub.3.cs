@@ -1,10 +1,13 @@
 using Microsoft.AspNet.SignalR;
 using System;
+using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using briveRen.WebReference;
+using System.Xml;
 /// <summary>
 /// Summary description for WELDETROHub
 /// </summary>
@@ -227,6 +230,257 @@ namespace briveRen
             }
             catch (Exception ex)
             {
+            }
+        }
+
+        /// <summary>
+        /// Anzeigedauer des Layouts, sonst die allgemeine aus weldetro.xml
+        /// </summary>
+        private int getCycleTime(Monitoring.Layout l)
+        {
+            if (l != null && l.cycleTime != 0)
+            {
+                return l.cycleTime;
+            }
+            return CONFIG.cycleTime;
+        }
+
+        /// <summary>
+        /// Ausgewertete Qualitaet eines Merkmals (Anteil der Werte innerhalb der Grenzen, 1 = alle),
+        /// charNr 0 fuer das ganze Teil; -1 wenn es kein Ergebnis gibt.
+        /// </summary>
+        private double SetSmiley(string smiley, int charNr, int partNr)
+        {
+            string result;
+            double quality;
+            if (ws.GetStatResult(FindConnection().Handle, 8, partNr, charNr, 0, out result, out quality) != 0)
+            {
+                return -1;
+            }
+            return quality;
+        }
+
+        /// <summary>
+        /// 1 wenn der letzte Messwert innerhalb der Grenzen liegt, sonst 0; charNr 0 fuer alle
+        /// Merkmale des Teils.
+        /// </summary>
+        private double setValueSmileyLastMeasurment(WELDETROConnection c, string smiley, int partNr, int charNr)
+        {
+            int first = charNr;
+            int last = charNr;
+            if (charNr == 0)
+            {
+                first = 1;
+                ws.GetGlobalInfo(c.Handle, partNr, 0, 3, out last);
+            }
+            for (int i = first; i <= last; i++)
+            {
+                int count;
+                string value, lower, upper;
+                ws.GetGlobalInfo(c.Handle, partNr, i, 4, out count);
+                ws.GetValueInfo(c.Handle, 1, partNr, i, count, 0, out value);
+                ws.GetCharInfo(c.Handle, 2110, partNr, i, out lower);
+                ws.GetCharInfo(c.Handle, 2111, partNr, i, out upper);
+                if (string.IsNullOrEmpty(value))
+                {
+                    continue;
+                }
+                double v = double.Parse(value, CultureInfo.InvariantCulture);
+                if ((lower != "" && v < double.Parse(lower, CultureInfo.InvariantCulture)) || (upper != "" && v > double.Parse(upper, CultureInfo.InvariantCulture)))
+                {
+                    return 0;
+                }
+            }
+            return 1;
+        }
+
+        /// <summary>
+        /// Merkt sich an der Verbindung das angezeigte Teil, ohne Angabe das auf Ladeposition 1.
+        /// </summary>
+        private void setActiveSystem(WELDETROConnection c, WELDETROPart part)
+        {
+            string val;
+            if (part != null)
+            {
+                c.loadedPart = part.partName;
+                c.Part_ID = part.db_id.ToString();
+                return;
+            }
+            ws.GetPartInfo(c.Handle, 1002, 1, 0, out val);
+            c.loadedPart = val;
+            ws.GetPartInfo(c.Handle, 1000, 1, 0, out val);
+            c.Part_ID = val;
+        }
+
+        /// <summary>
+        /// Das geladene System als Teile mit ihren Merkmalen; selected, wenn der Wert im Feld der
+        /// KFieldSelection dem dort angegebenen Wert entspricht.
+        /// </summary>
+        private List<WELDETROPart> getSystemInfo(WELDETROConnection c, string partName, bool onlySelected)
+        {
+            List<WELDETROPart> parts = new List<WELDETROPart>();
+            int partCount;
+            string name, key;
+            ws.GetGlobalInfo(c.Handle, 0, 0, 1, out partCount);
+            for (int p = 1; p <= partCount; p++)
+            {
+                ws.GetPartInfo(c.Handle, 1002, p, 0, out name);
+                ws.GetPartInfo(c.Handle, 1000, p, 0, out key);
+                WELDETROPart part = new WELDETROPart(name, int.Parse(key), p);
+                int charCount;
+                ws.GetGlobalInfo(c.Handle, p, 0, 3, out charCount);
+                for (int k = 1; k <= charCount; k++)
+                {
+                    ws.GetCharInfo(c.Handle, 2002, p, k, out name);
+                    ws.GetCharInfo(c.Handle, 2000, p, k, out key);
+                    WELDETROCharacteristic characteristic = new WELDETROCharacteristic(part.partName, name, part.db_id, int.Parse(key));
+                    foreach (var selection in CONFIG.MonitoringConfig.PredefinedChars)
+                    {
+                        string value;
+                        ws.GetCharInfo(c.Handle, selection.Key, p, k, out value);
+                        characteristic.KFieldValues[selection.Key] = value;
+                        characteristic.selected |= value == selection.Value;
+                    }
+                    part.characteristics.Add(characteristic);
+                }
+                parts.Add(part);
+            }
+            return parts;
+        }
+
+        /// <summary>
+        /// Fuellt die Grafiken des Templates der Reihe nach mit den ausgewaehlten Merkmalen.
+        /// </summary>
+        private void buildLayout2(Monitoring.Layout l, Monitoring.Template template, WELDETROConnection c, List<WELDETROPart> parts)
+        {
+            var selected = new List<int[]>();
+            foreach (var part in parts)
+            {
+                for (int k = 0; k < part.characteristics.Count; k++)
+                {
+                    if (part.characteristics[k].selected)
+                    {
+                        selected.Add(new int[] { part.sys_id, k + 1 });
+                    }
+                }
+            }
+            for (int i = 0; i < template.layerGraphics.Count && i < selected.Count; i++)
+            {
+                Monitoring.Graphic g = template.layerGraphics[i];
+                Clients.Client(c.ID).setMonitoringGrafic(selected[i][0], selected[i][1], g.grId, g.grSub, g.pos.Width, g.pos.Height, g.pos.Top, g.pos.Left);
+            }
+        }
+
+        /// <summary>
+        /// Laedt die Teile und Merkmale des Layouts (PartID / charNr seiner Grafiken), wertet sie aus
+        /// und setzt die Ladepositionen der Layout-Grafiken.
+        /// </summary>
+        private void LoadMonitoringFromXml(Monitoring.Layout l, int QueryHandle, Monitoring.Template template, int cycleTime, WELDETROConnection c)
+        {
+            XmlDocument doc = new XmlDocument();
+            XmlElement idList = doc.CreateElement("PartCharList");
+            List<int> partIds = new List<int>();
+            List<List<int>> charNrs = new List<List<int>>();
+            foreach (Monitoring.LayoutGraphic lg in l.layoutGraphics)
+            {
+                if (!partIds.Contains(lg.PartId))
+                {
+                    partIds.Add(lg.PartId);
+                    charNrs.Add(new List<int>());
+                    XmlElement part = doc.CreateElement("Part");
+                    part.SetAttribute("key", lg.PartId.ToString());
+                    idList.AppendChild(part);
+                }
+                int p = partIds.IndexOf(lg.PartId);
+                foreach (int nr in lg.CharNr.Where(nr => nr != 0 && !charNrs[p].Contains(nr)))
+                {
+                    charNrs[p].Add(nr);
+                    XmlElement charKey = doc.CreateElement("Char");
+                    charKey.SetAttribute("key", nr.ToString());
+                    idList.ChildNodes[p].AppendChild(charKey);
+                }
+                lg.PartPos = p + 1;
+                lg.CharPos = lg.CharNr.Count > 0 ? charNrs[p].IndexOf(lg.CharNr[0]) + 1 : 0;
+            }
+            if (ws.ExecuteQuery_Ext(c.Handle, QueryHandle, partIds.Count > 0 ? idList.OuterXml : "", CONFIG.readOnly, true) != 0)
+            {
+                Clients.Caller.errorReceived(MethodBase.GetCurrentMethod().Name, "Keine Daten zu laden.");
+                Thread.Sleep(cycleTime);
+                return;
+            }
+            ws.EvaluateAllChars(c.Handle);
+            buildLayout(l, template, c);
+        }
+
+        /// <summary>
+        /// Laedt die Teileliste der Query, wertet sie aus und zeigt alle Merkmale des ersten Teils
+        /// seitenweise.
+        /// </summary>
+        private void LoadMonitoringFromQuery(Monitoring.Layout l, string pcList, int QueryHandle, Monitoring.Template template, int cycleTime, WELDETROConnection c)
+        {
+            if (ws.ExecuteQuery_Ext(c.Handle, QueryHandle, pcList, CONFIG.readOnly, true) != 0)
+            {
+                Clients.Caller.errorReceived(MethodBase.GetCurrentMethod().Name, "Keine Daten zu laden.");
+                Thread.Sleep(cycleTime);
+                return;
+            }
+            ws.EvaluateAllChars(c.Handle);
+            int charCount;
+            ws.GetGlobalInfo(c.Handle, 1, 0, 3, out charCount);
+            for (int i = 0; i < l.layoutGraphics.Count; i++)
+            {
+                l.layoutGraphics[i].PartPos = 1;
+                l.layoutGraphics[i].CharPos = i + 1;
+            }
+            for (int charPosCounter = 0; charPosCounter < charCount; charPosCounter += Math.Max(1, l.layoutGraphics.Count))
+            {
+                buildLayout(l, template, c, charPosCounter);
+            }
+        }
+
+        /// <summary>
+        /// Jedes Bild mit Position an den Client, dazu die Merkmale des angezeigten Teils als Punkte
+        /// auf dem Bild.
+        /// </summary>
+        private void doImagesForMoni(WELDETROConnection c, List<Monitoring.Image> images)
+        {
+            int charCount;
+            ws.GetGlobalInfo(c.Handle, 1, 0, 3, out charCount);
+            foreach (Monitoring.Image img in images)
+            {
+                List<Monitoring.ImagePoint> points = new List<Monitoring.ImagePoint>();
+                for (int k = 1; k <= charCount; k++)
+                {
+                    string x, y;
+                    ws.GetCharInfo(c.Handle, 2301, 1, k, out x);
+                    ws.GetCharInfo(c.Handle, 2302, 1, k, out y);
+                    if (x != "" && y != "")
+                    {
+                        points.Add(new Monitoring.ImagePoint(int.Parse(x), int.Parse(y), k, img));
+                    }
+                }
+                Clients.Client(c.ID).setMonitoringImage(img.url, img.pos.Width, img.pos.Height, img.pos.Top, img.pos.Left, points);
+            }
+        }
+
+        /// <summary>
+        /// Jedes Label mit Position an den Client: sein Text und, wenn kfield gesetzt ist, der Wert
+        /// dieses Feldes (level 2: erstes Merkmal des Teils, sonst das Teil).
+        /// </summary>
+        private void doLabelsForMoni(WELDETROConnection c, List<Monitoring.Label> labels, WELDETROPart part)
+        {
+            foreach (Monitoring.Label lbl in labels)
+            {
+                string value = "";
+                if (lbl.kfield > 0 && lbl.level == 2)
+                {
+                    ws.GetCharInfo(c.Handle, lbl.kfield, part.sys_id, 1, out value);
+                }
+                else if (lbl.kfield > 0)
+                {
+                    ws.GetPartInfo(c.Handle, lbl.kfield, part.sys_id, 0, out value);
+                }
+                Clients.Client(c.ID).setMonitoringLabel(lbl.text, value, lbl.pos.Width, lbl.pos.Height, lbl.pos.Top, lbl.pos.Left);
             }
         }
     }

@@ -14,7 +14,6 @@ using System.Security.Principal;
 using System.Threading;
 using System.Windows.Threading;
 using System.Xml;
-using briveRen.OverlayCat;
 
 //SignalR RealTime Komponente
 
@@ -533,6 +532,71 @@ namespace briveRen
             // Part_ID must hold an integer here, or int.Parse throws before the client is
             // notified.
             Clients.Caller.getNewPart_id(Connection.loadedPart, int.Parse(Connection.Part_ID), cc, charNames, charKeys, partName, smileyOverlay);
+        }
+
+        // Ein Teil laden, wie loadParts
+        private void loadPart(int partId, string partName, bool reload, bool configMode, string queryName)
+        {
+            loadParts(new List<int>() { partId });
+        }
+
+        /// <summary>
+        /// Verschiebt das Datum um value Einheiten; unit: 1 Minuten, 2 Stunden, 3 Tage, 4 Wochen,
+        /// 5 Monate, 6 Jahre
+        /// </summary>
+        internal static DateTime CalcNewDate(int value, DateTime date, int unit)
+        {
+            switch (unit)
+            {
+                case 1:
+                    return date.AddMinutes(value);
+                case 2:
+                    return date.AddHours(value);
+                case 3:
+                    return date.AddDays(value);
+                case 4:
+                    return date.AddDays(7 * value);
+                case 5:
+                    return date.AddMonths(value);
+                case 6:
+                    return date.AddYears(value);
+            }
+            return date;
+        }
+
+        /// <summary>
+        /// Vergleichsoperator des Filters: 0 "=", 1 "<>", 2 "<" bis (einschliesslich), 3 ">" ab
+        /// (einschliesslich)
+        /// </summary>
+        internal static byte switchOP(string op)
+        {
+            switch (op)
+            {
+                case "<>":
+                    return 1;
+                case "<":
+                case "<=":
+                    return 2;
+                case ">":
+                case ">=":
+                    return 3;
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// Haengt die Feldwerte eines Datensatzes (&lt;Record key=".."&gt;&lt;Field key=".."&gt;Wert&lt;/Field&gt;..)
+        /// in ihrer Reihenfolge an list an; key ist der Schluessel des Datensatzes.
+        /// </summary>
+        internal static void readFields(List<string> list, string record, out string key)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml(record);
+            key = doc.DocumentElement.GetAttribute("key");
+            foreach (XmlNode field in doc.DocumentElement.SelectNodes("Field"))
+            {
+                list.Add(field.InnerText);
+            }
         }
     }
 

@@ -655,5 +655,12 @@ namespace briveRen.WebReference {
                         DateTimeStart,
                         ReportName}, this.LoadReportOfNodeOperationCompleted, userState);
         }
+        
+        private void OnLoadReportOfNodeOperationCompleted(object arg) {
+            if ((this.LoadReportOfNodeCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LoadReportOfNodeCompleted(this, new LoadReportOfNodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -12,13 +12,11 @@ namespace SPFIntegration.WebHub
     }
 
     /// <summary>
-    /// SignalR creates a new hub instance for each call, so this field is set only on the instance
-    /// that handled OnConnected; a later Login call runs on a fresh instance where loader is still
-    /// null.
+    /// SignalR creates a new hub instance for each call, so every instance makes its own loader.
     /// </summary>
     public class SPFHub : Hub<ISPFHubClient>
     {
-        SPFLoader loader;
+        SPFLoader loader = new SPFLoader();
 
         public override System.Threading.Tasks.Task OnConnected()
         {
@@ -30,14 +28,13 @@ namespace SPFIntegration.WebHub
         }
 
         /// <summary>
-        /// Any exception from the loader, including a null loader, is swallowed and reported to the
-        /// client only as false.
+        /// Any exception from the loader is swallowed and reported to the client only as false.
         /// </summary>
         public bool Login(string user, string passwort)
         {
             try
             {
-                string serverAdress = "192.168.1.160";
+                string serverAdress = briveRen.Properties.Settings.Default.SPF_ServerAddress;
                 string databaseName = "mmssite";
              loader.Login(user, passwort, serverAdress,databaseName);
                 return true;

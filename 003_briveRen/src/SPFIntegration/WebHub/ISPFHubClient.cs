@@ -1,0 +1,10 @@
+namespace SPFIntegration.WebHub
+{
+    /// <summary>
+    /// Client callbacks of SPFHub.
+    /// </summary>
+    public interface ISPFHubClient
+    {
+        void connect(bool connected);
+    }
+}
