@@ -236,7 +236,7 @@ namespace briveRen
         /// <summary>
         /// Anzeigedauer des Layouts, sonst die allgemeine aus weldetro.xml
         /// </summary>
-        private int getCycleTime(Monitoring.Layout l)
+        internal static int getCycleTime(Monitoring.Layout l)
         {
             if (l != null && l.cycleTime != 0)
             {

@@ -53,6 +53,11 @@ namespace Host
         public void Run(string webRoot, string url)
         {
             Directory.SetCurrentDirectory(webRoot);
+            // Mono's settings provider reads applicationSettings from the entry program's .config, and
+            // System.Web, once started, points it at the file of the current request: name Web.config.
+            RuntimeHelpers.RunClassConstructor(typeof(System.Web.Configuration.WebConfigurationManager).TypeHandle);
+            typeof(System.Configuration.ApplicationSettingsBase).Assembly.GetType("System.Configuration.CustomizableFileSettingsProvider")
+                .GetField("webConfigurationFileMapType", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, typeof(WebConfigFileMap));
             foreach (string dll in Directory.GetFiles(Path.Combine(webRoot, "bin"), "*.dll"))
             {
                 try { Assembly.Load(AssemblyName.GetAssemblyName(dll)); }
@@ -72,5 +77,11 @@ namespace Host
         }
 
         public override object InitializeLifetimeService() { return null; }
+    }
+
+    /// <summary>Names the domain's configuration file (Web.config) to Mono's settings provider.</summary>
+    public class WebConfigFileMap : System.Configuration.ConfigurationFileMap
+    {
+        public WebConfigFileMap() : base(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile) { }
     }
 }
