@@ -88,15 +88,18 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void ApplyTemplateShowsOnlyThatTemplatesLayout()
+        public void ApplyTemplateShowsOnlyThatTemplatesLayoutAlsoAfterAUserChange()
         {
             HubClient client = app.Connect();
+            client.Send("changeUser", "qs", "qs", 20, false);
             client.Send("applyTemplate", "Merkmale");
             Display.Collect(client, c => false, 1500);
-            int[][] graphics = Display.Graphics(Display.Collect(client, c => false, 1500));
+            List<JObject> calls = Display.Collect(client, c => false, 1500);
             client.Disconnect();
-            Assert.NotEmpty(graphics);
-            Assert.All(graphics, g => Assert.Equal(800, g[4]));
+            Assert.DoesNotContain(calls, m => (string)m["M"] == "errorReceived");
+            Assert.Contains(calls, m => (string)m["M"] == "SmileyValue");
+            Assert.NotEmpty(Display.Graphics(calls));
+            Assert.All(Display.Graphics(calls), g => Assert.Equal(800, g[4]));
         }
     }
 

@@ -81,6 +81,11 @@ namespace Backend.Tests
             Assert.False((bool)Call(polled, "reConnected")[0]);
             Assert.All(Calls(polled, "setUser"), a => Assert.Equal("qs", (string)a[0]));
             Assert.Equal(2, Calls(polled, "setUser").Length);
+            // a refused login reconnects but reports no user
+            client.Send("changeUser", "werker", "falsch", 20);
+            polled = client.Poll();
+            Assert.Single(Calls(polled, "reConnected"));
+            Assert.Empty(Calls(polled, "setUser"));
         }
 
         [Fact]

@@ -205,12 +205,12 @@ namespace briveRen
             {
                 ws.WebDisconnect(s.Handle);
                 ws.WebConnect(newModule, s.langKey, user, pass, "", out handle);
+                s.Handle = handle;
                 if (newModule != s.QConfig.Module)
                 {
                     if (handle > 0)
                     {
                         changeModule(newModule);
-                        s.Handle = handle;
                     }
                 }
                 if (handle > 0)

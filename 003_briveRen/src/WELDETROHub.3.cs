@@ -18,6 +18,7 @@ namespace briveRen
         /// <summary>
         /// Starts a background loop that keeps refreshing the monitoring display for connection c
         /// until the connection is no longer found or, in config mode, after one pass.
+        /// Each pass works with the connection found under c's ID, which a user change replaces.
         /// </summary>
         public void startMonitoring(WELDETROConnection c)
         {
@@ -36,7 +37,7 @@ namespace briveRen
             // token.
             c.MonitoringTask = Task.Factory.StartNew(() =>
             {
-                while (FindConnectionById(c.ID) != null && runalways)
+                while ((c = FindConnectionById(c.ID)) != null && runalways)
                 {
                     try
                     {
