@@ -28,6 +28,14 @@ namespace Backend.Tests
         public QueryApp() : base(18086, s => s) { }
     }
 
+    /// <summary>After the query layout: one layout of part 99 alone, and one whose template is missing.</summary>
+    public class LayoutsApp : MonitoringApp
+    {
+        public LayoutsApp() : base(18088, s => s.Replace("</Layouts>",
+            "<Layout LayoutIndex=\"3\" TemplateName=\"Uebersicht\" DisplayTime=\"300\"><Graphic PartID=\"99\" charNr=\"8\" GraphicIndex=\"1\" /></Layout>" +
+            "<Layout LayoutIndex=\"4\" TemplateName=\"Fehlt\" DisplayTime=\"300\"><Graphic PartID=\"42\" GraphicIndex=\"1\" /></Layout></Layouts>")) { }
+    }
+
     internal static class Display
     {
         /// <summary>Polls the client's calls until done holds for them or time is up.</summary>
@@ -100,6 +108,57 @@ namespace Backend.Tests
             Assert.Contains(calls, m => (string)m["M"] == "SmileyValue");
             Assert.NotEmpty(Display.Graphics(calls));
             Assert.All(Display.Graphics(calls), g => Assert.Equal(800, g[4]));
+        }
+
+        [Fact]
+        public void AnAppliedQueryStaysWithItsClient()
+        {
+            HubClient first = app.Connect();
+            first.Send("applyQuery", "Welle%204711");
+            // the query's filter leaves part 99 out of the first layout
+            Display.Collect(first, c => Display.Has(c, "SmileyValue", "Smiley", -1.0, 50, 50, 800, 300));
+            HubClient second = app.Connect();
+            List<JObject> calls = Display.Collect(second, c => Display.Has(c, "SmileyValue", "Smiley", 0.8, 50, 50, 800, 300), 5000);
+            first.Disconnect();
+            second.Disconnect();
+            Assert.True(Display.Has(calls, "SmileyValue", "Smiley", 0.8, 50, 50, 800, 300));
+        }
+    }
+
+    public class MonitoringLayoutsTests : IClassFixture<LayoutsApp>
+    {
+        private readonly LayoutsApp app;
+
+        public MonitoringLayoutsTests(LayoutsApp app)
+        {
+            this.app = app;
+        }
+
+        [Fact]
+        public void EachLayoutLoadsItsOwnPartsFreesItsQueryAndAMissingTemplateIsReported()
+        {
+            HubClient client = app.Connect();
+            List<JObject> calls = Display.Collect(client, c => Display.Has(c, "setMonitoringLabel", "Teil", "Gehäuse", 200, 30, 360, 200)
+                && c.Any(m => (string)m["M"] == "errorReceived"));
+            Display.Collect(client, c => false, 2000);
+            int open = app.Service.OpenQueries;
+            client.Disconnect();
+            Assert.True(Display.Has(calls, "setMonitoringLabel", "Teil", "Gehäuse", 200, 30, 360, 200));
+            Assert.Equal("buildLayout", (string)calls.First(m => (string)m["M"] == "errorReceived")["A"][0]);
+            // only the query of the layout on show is open
+            Assert.InRange(open, 0, 1);
+        }
+
+        [Fact]
+        public void AFailingPassIsReportedOncePerCycle()
+        {
+            HubClient client = app.Connect();
+            client.Send("applyTemplate", "Fehlt");
+            Display.Collect(client, c => c.Any(m => (string)m["M"] == "errorReceived" && (string)m["A"][0] != "buildLayout"));
+            List<JObject> calls = Display.Collect(client, c => false, 1500);
+            client.Disconnect();
+            // cycle time 300 ms
+            Assert.InRange(calls.Count(m => (string)m["M"] == "errorReceived"), 2, 8);
         }
     }
 

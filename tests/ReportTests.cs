@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using InteractiveReport;
 using Xunit;
 
@@ -55,5 +56,19 @@ public class ReportTests
     {
         Assert.Equal(new Dictionary<string, string> { { "Name", "Arial" } }, new Section("[Fonts]").read(SAMPLE));
         Assert.Null(new Section("[Group]").read(SAMPLE));
+    }
+
+    [Fact]
+    public void BerichtsergebnisIsMadeBeforeItsFileAndCollectsItsOwnKeys()
+    {
+        Report section = (Report)Activator.CreateInstance(typeof(Report).Assembly.GetType("InteractiveReport.Report_Berichtsergebnis"));
+        string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReportTests", Guid.NewGuid() + ".rpt");
+        Directory.CreateDirectory(Path.GetDirectoryName(path));
+        File.WriteAllText(path, "[Report]\nPagesize,A3\n[Berichtsergebnis]\nPagesize,A4,1\nName,Ergebnis\nORIENTATION,1\nWELDETRO_GRAPHIC,7400\nSECTION_GUID,42\n");
+        section.getReport(path);
+        section.getAttributes();
+
+        Assert.Equal(new Dictionary<string, string> { { "Pagesize", "A4,1" }, { "ORIENTATION", "1" }, { "WELDETRO_GRAPHIC", "7400" }, { "SECTION_GUID", "42" } },
+            typeof(Report).GetField("properties", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(section));
     }
 }

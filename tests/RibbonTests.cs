@@ -101,4 +101,32 @@ public class RibbonTests
         Assert.Contains(onclick, html);
         Assert.Equal(disabled, html.Contains("disabled\" id=\"btnMMDisabled\""));
     }
+
+    [Fact]
+    public void TemplateLeavesNestedTemplatesAndSiblingsTheirOwnElements()
+    {
+        Template template = new Template(At(@"<Template id=""aussen"">
+  <Page captRem=""Aussen""/>
+  <ToolBar captRem=""A""/>
+  <Template id=""innen"">
+    <Page captRem=""Innen""/>
+    <ToolBar captRem=""B""/>
+  </Template>
+</Template>"), true);
+        Assert.Equal("Aussen", template.captRem);
+        Assert.Equal(new[] { "A" }, template.implToolbar.ConvertAll(t => t.captRem));
+        Assert.Equal("innen", template.subTemplate.id);
+
+        Pages pages = new Pages(At("<Pages><Page id='start'/><Page id='ansicht'/></Pages>"), false);
+        Assert.Equal(new[] { "start", "ansicht" }, pages.templates.ConvertAll(t => t.id));
+    }
+
+    [Fact]
+    public void SectionWithoutCaptionIsWritten()
+    {
+        Template template = new Template(At("<Template id='x'><ToolBar><Button fGrp='5' fKey='100' captKey='100' captRem='Ohne'/></ToolBar></Template>"), true);
+        string html = new Module(At("<Module key='1'/>"), false).toHTML(template);
+        Assert.StartsWith("<div class=\"ribbon-section\">", html);
+        Assert.Contains(">Ohne</span>", html);
+    }
 }

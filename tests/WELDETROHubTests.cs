@@ -77,7 +77,7 @@ namespace Backend.Tests
             client.Send("changeUser", "qs", "qs", 20);
             client.Send("getUser");
             JArray polled = client.Poll();
-            Assert.Equal(new[] { "admin", "qs", "werker", "" }, Call(polled, "getAllUsers")[2].ToObject<string[]>());
+            Assert.Equal(new[] { "admin", "qs", "werker" }, Call(polled, "getAllUsers")[2].ToObject<string[]>());
             Assert.False((bool)Call(polled, "reConnected")[0]);
             Assert.All(Calls(polled, "setUser"), a => Assert.Equal("qs", (string)a[0]));
             Assert.Equal(2, Calls(polled, "setUser").Length);
@@ -104,6 +104,7 @@ namespace Backend.Tests
         public void QueryListsNameTheSavedQueriesAndEveryPart()
         {
             HubClient client = app.Connect();
+            int open = app.Service.OpenQueries;
             client.Send("GetFirstPartQuery");
             client.Send("getSystemQueries", "s");
             JArray polled = client.Poll();
@@ -112,12 +113,15 @@ namespace Backend.Tests
             Assert.Equal(new[] { "17", "42", "99" }, PartKeys(polled));
             Assert.Equal(new[] { "10", "Bohrung", "20", "Dicke" }, Calls(polled, "loadPartCharList")[1][1].ToObject<string[]>());
             Assert.Equal(names, Calls(polled, "getCatalog").Select(a => (string)a[1]));
+            // the query that lists every part is freed again
+            Assert.Equal(open, app.Service.OpenQueries);
         }
 
         [Fact]
         public void LoadQueryLoadsItsPartWithCharacteristicsAndSmileys()
         {
             HubClient client = app.Connect();
+            int open = app.Service.OpenQueries;
             client.Send("loadQuery", "welle 4711", false);
             client.Send("getPartQuery", "Linie 1");
             JArray polled = client.Poll();
@@ -133,6 +137,7 @@ namespace Backend.Tests
             Assert.Equal(1.0, smileys[2]);
             Assert.Equal(new[] { "17", "42" }, PartKeys(polled));
             Assert.Equal(new[] { "10", "Durchmesser", "20", "Länge" }, Calls(polled, "loadPartCharList")[0][1].ToObject<string[]>());
+            Assert.Equal(open, app.Service.OpenQueries);
         }
 
         [Fact]
@@ -231,6 +236,33 @@ namespace Backend.Tests
         }
     }
 
+    /// <summary>The jobs' web application on a service with 100 saved queries more.</summary>
+    public class ManyQueriesApp : WebApp
+    {
+        public ManyQueriesApp() : base(18090, s => s.Replace("<monitoring>DB</monitoring>", "<monitoring>none</monitoring>"), null,
+            s => s.Replace("</Queries>", string.Concat(Enumerable.Range(1, 100).Select(i => "<Query name=\"Q" + i + "\" />")) + "</Queries>")) { }
+    }
+
+    public class ManyQueriesTests : IClassFixture<ManyQueriesApp>
+    {
+        private readonly ManyQueriesApp app;
+
+        public ManyQueriesTests(ManyQueriesApp app)
+        {
+            this.app = app;
+        }
+
+        [Fact]
+        public void QueryListNamesMoreThanAHundredQueries()
+        {
+            HubClient client = app.Connect();
+            client.Send("GetFirstPartQuery");
+            JToken names = client.Poll().Single(m => (string)m["M"] == "fillQueryList")["A"][0];
+            Assert.Equal(103, names.Count(n => n.Type != JTokenType.Null));
+            Assert.Equal("Q100", (string)names[102]);
+        }
+    }
+
     /// <summary>The rules that the hub's jobs rest on.</summary>
     public class HubRulesTests
     {
@@ -256,6 +288,20 @@ namespace Backend.Tests
             WELDETROHub.readFields(list, "<Record key=\"17\"><Field key=\"1001\">47&amp;11</Field><Field key=\"1002\"></Field></Record>", out key);
             Assert.Equal("17", key);
             Assert.Equal(new[] { "1", "47&11", "" }, list);
+        }
+
+        [Fact]
+        public void ReadOnlyModeIsOnForOneOrTrue()
+        {
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WELDETRO", "weldetro.xml");
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            foreach (var mode in new Dictionary<string, bool> { { "1", true }, { "true", true }, { "0", false } })
+            {
+                File.WriteAllText(file, "<settings><ReadOnlyMode>" + mode.Key + "</ReadOnlyMode></settings>");
+                WeldetroConfig config = new WeldetroConfig();
+                config.setSettings();
+                Assert.Equal(mode.Value, config.readOnly);
+            }
         }
 
         [Fact]

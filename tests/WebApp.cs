@@ -17,9 +17,9 @@ namespace Backend.Tests
     {
         public readonly string Root;
         public readonly string Url;
-        private readonly WeldetroServer service;
+        public readonly WeldetroServer Service;
 
-        public WebApp(int port, Func<string, string> weldetroXml, Func<string, string> monitoringXml = null)
+        public WebApp(int port, Func<string, string> weldetroXml, Func<string, string> monitoringXml = null, Func<string, string> dataXml = null)
         {
             string repo = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(repo, "Backend.sln")))
@@ -41,7 +41,13 @@ namespace Backend.Tests
             {
                 Edit("WELDETRO/monitoring.xml", monitoringXml);
             }
-            service = WeldetroServer.Start(serviceUrl, Path.Combine(repo, "stubs/WeldetroService/data.xml"));
+            string data = Path.Combine(repo, "stubs/WeldetroService/data.xml");
+            if (dataXml != null)
+            {
+                File.WriteAllText(Path.Combine(Root, "data.xml"), dataXml(File.ReadAllText(data)));
+                data = Path.Combine(Root, "data.xml");
+            }
+            Service = WeldetroServer.Start(serviceUrl, data);
             Url = "http://127.0.0.1:" + port + "/";
             Host.Program.Start(Root, Url);
         }
@@ -62,7 +68,7 @@ namespace Backend.Tests
         /// </summary>
         public void Dispose()
         {
-            service.Stop();
+            Service.Stop();
             Directory.Delete(Root, true);
         }
     }

@@ -8,7 +8,7 @@ namespace InteractiveReport
         protected string tag;
         protected Dictionary<string, string> properties;
         protected StreamReader reader;
-        string[] componentNames = { "Module", "Name", "Usage", "Grid", "Pagesize", "Pagelog" };
+        protected string[] componentNames = { "Module", "Name", "Usage", "Grid", "Pagesize", "Pagelog" };
 
         public Report(){
             tag = "[Report]";
@@ -21,7 +21,7 @@ namespace InteractiveReport
         /// </summary>
         public void getAttributes()
         {
-            if (sucheEinstiegsPunkt())
+            if (reader != null && sucheEinstiegsPunkt())
             {
                 properties = new Dictionary<string, string>();
                 string text = "";
@@ -64,11 +64,12 @@ namespace InteractiveReport
         }
 
         /// <summary>
-        /// Must run before getAttributes, which reads from this reader.
+        /// Must run before getAttributes, which reads from this reader and reads nothing without it.
+        /// The file is read at once, so it is not held open.
         /// </summary>
         public void getReport(string reportpath)
         {
-            reader = new StreamReader(reportpath);
+            reader = new StreamReader(new MemoryStream(File.ReadAllBytes(reportpath)));
         }
     }
 }

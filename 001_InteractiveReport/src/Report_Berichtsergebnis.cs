@@ -1,8 +1,7 @@
 namespace InteractiveReport {
     class Report_Berichtsergebnis: Report {
-        string[] componentNames = { "Pagesize", "Pagelog", "ORIENTATION", "WELDETRO_GRAPHIC", "SECTION_GUID" };
-
         public Report_Berichtsergebnis() {
+            componentNames = new string[] { "Pagesize", "Pagelog", "ORIENTATION", "WELDETRO_GRAPHIC", "SECTION_GUID" };
             // Header line that marks this section; it is matched case-insensitively.
             tag = "[Berichtsergebnis]";
             getAttributes();

@@ -52,7 +52,7 @@ namespace Monitoring
             // pos.Height 400 and a scaled height of 300 the offset is 50.
             float heightDifference = img.pos.Height - skaliertAufBildbereichHöhe;
 
-            if (y*currentScaleFactor > img.pos.Width) // Im unteren Bildbereich?
+            if (y*currentScaleFactor > skaliertAufBildbereichHöhe / 2f) // Im unteren Bildbereich?
             {
                 y = y * currentScaleFactor + heightDifference/2 + 10;
             }

@@ -185,7 +185,10 @@ namespace briveRen
             {
                 String User_next = "";
                 error = ws.GetNextUser(out User_next);
-                UserList.Add(User_next);
+                if (error == 0)
+                {
+                    UserList.Add(User_next);
+                }
             }
             Clients.Caller.getAllUsers(id, "", UserList);
         }
@@ -237,7 +240,7 @@ namespace briveRen
             }
             else
             {
-                ws.WebConnect(s.ModuleKey, s.langKey, user, pass, "", out handle);
+                ws.WebConnect(CONFIG.Module, CONFIG.Lang, user, pass, "", out handle);
                 newSession = new WELDETROConnection()
                 {
                     User = user,

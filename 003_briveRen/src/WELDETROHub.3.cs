@@ -23,8 +23,8 @@ namespace briveRen
         public void startMonitoring(WELDETROConnection c)
         {
             Monitoring.Template template;
-            // Query handle and pc list are shared by all passes; they are reset only after a pass
-            // that finishes without throwing.
+            // Query handle and pc list are freed and reset after each layout and each pass, also
+            // after a pass that throws.
             int QueryHandle = 0;
             int specialCycleTime = 0;
             string XmlpcList = "";
@@ -49,19 +49,19 @@ namespace briveRen
                             {
                                 specialCycleTime = getCycleTime(l);
                                 template = CONFIG.layerConfig.getLayerByName(l.TemplateName);
+                                string queryName = l.QueryName;
                                 if (!string.IsNullOrEmpty(c.queryName))
                                 {
                                     // A query name on the connection overrides the layout's own
-                                    // query and is written into the shared layout object, so it
-                                    // persists after this pass.
-                                    l.QueryName = c.queryName;
+                                    // query for this connection only; the shared layout keeps it.
+                                    queryName = c.queryName;
                                 }
-                                if (!string.IsNullOrEmpty(l.QueryName))
+                                if (!string.IsNullOrEmpty(queryName))
                                 {
                                     // A nonzero return counts as failure: the caller gets the
                                     // error, the display is cleared, and the loop waits one cycle
                                     // before it still goes on to fill this layout.
-                                    if (ws.LoadQueryExt2(c.Handle, l.QueryName, true, false, out QueryHandle, out XmlpcList) != 0)
+                                    if (ws.LoadQueryExt2(c.Handle, queryName, true, false, out QueryHandle, out XmlpcList) != 0)
                                     {
                                         var e = new Exception("Das Laden der Query schlug fehl");
                                         Clients.Caller.errorReceived(MethodBase.GetCurrentMethod().Name, e.Message + e.StackTrace);
@@ -90,6 +90,11 @@ namespace briveRen
                                 {
                                     LoadMonitoringFromQuery(l, XmlpcList, QueryHandle, template, specialCycleTime, c);
                                 }
+                                // Each layout frees its own query, and the next one starts without
+                                // its part list.
+                                ws.FreeQuery(c.Handle, QueryHandle);
+                                XmlpcList = "";
+                                QueryHandle = 0;
                             }
 
                         }
@@ -143,9 +148,20 @@ namespace briveRen
                     }
                     catch (Exception ex)
                     {
-                        // Errors are reported by name only and the loop keeps running; the free
-                        // and reset steps are skipped for that pass.
+                        // Errors are reported by name only and the loop keeps running: the pass'
+                        // query is freed where the service still answers, reset, and the next
+                        // pass waits one cycle.
                         Clients.Caller.errorReceived(MethodBase.GetCurrentMethod().Name, ex.Message);
+                        try
+                        {
+                            ws.FreeQuery(c.Handle, QueryHandle);
+                        }
+                        catch (Exception)
+                        {
+                        }
+                        XmlpcList = "";
+                        QueryHandle = 0;
+                        Thread.Sleep(CONFIG.cycleTime);
                     }
                     if (c.ConfigMode)
                     {
@@ -231,6 +247,9 @@ namespace briveRen
             }
             catch (Exception ex)
             {
+                // The layout is not shown: the client hears why, and the cycle time still passes.
+                Clients.Caller.errorReceived(MethodBase.GetCurrentMethod().Name, ex.Message);
+                Thread.Sleep(getCycleTime(l));
             }
         }
 

@@ -44,10 +44,11 @@ namespace briveRen
             openDB();
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public static void openDB()
         {
             // The shared connection is reopened only when missing or not open, so every hub
-            // instance reuses one open connection.
+            // instance reuses one open connection; hub instances made at the same time wait in turn.
             if (myAccessConn == null || myAccessConn.State != ConnectionState.Open)
             {
                 myAccessConn = new OleDbConnection("File Name=" + CONFIG.TextPath);
@@ -119,9 +120,8 @@ namespace briveRen
                     ok2 = ws.GetFirstCharQuery(Connection.Handle, QueryHandle_in, Convert.ToInt32(partID), "<FieldList><Field key=\"2001\" /><Field key=\"2002\" /></FieldList>", out result2);
                     while (ok2 == 0)
                     {
-                        // firstTime is never reset, so once any part has had a characteristic,
-                        // every later non-empty part is also sent to the client, even one with no
-                        // characteristics.
+                        // firstTime marks a part with characteristics; only such parts are sent
+                        // to the client.
                         firstTime = true;
                         string charID = string.Empty;
                         readFields(charName, result2, out charID);
@@ -136,6 +136,7 @@ namespace briveRen
                 ok = ws.GetNextPartQuery(Connection.Handle, QueryHandle_in, out result);
                 keys.Clear();
                 charName.Clear();
+                firstTime = false;
             }
         }
 
@@ -165,18 +166,22 @@ namespace briveRen
             {
                 loadPartQuery(Connection, Handle);
             }
+            // A query created here is freed here; a handle passed in stays with its caller.
+            if (QueryHandle_in == 0)
+            {
+                ws.FreeQuery(Connection.Handle, Handle);
+            }
         }
 
         public void getPartQuery(string queryName_in)
         {
             int loadQueryHandle;
             string error2 = "";
-            // Query names are collected into a fixed array of 100, so more names would overflow it
-            // with an IndexOutOfRangeException.
             string[] queryArray = new string[100];
             WELDETROConnection Connection = FindConnection();
             ws.LoadQueryExt(Connection.Handle, queryName_in, out loadQueryHandle, out error2);
             loadPartQuery(Connection, loadQueryHandle);
+            ws.FreeQuery(Connection.Handle, loadQueryHandle);
         }
 
         public void GetFirstPartQuery()
@@ -188,9 +193,10 @@ namespace briveRen
             string[] qNames = new string[100];
             WELDETROConnection Connection = FindConnection();
             ws.GetFirstQueryName(Connection.Handle, out name);
-            // An empty name marks the end of the saved query list.
+            // An empty name marks the end of the saved query list; the array grows by 100 when full.
             while (name != "")
             {
+                if (i == qNames.Length) Array.Resize(ref qNames, i + 100);
                 qNames[i] = name;
                 ws.GetNextQueryName(Connection.Handle, ref name);
                 i++;
@@ -387,12 +393,10 @@ namespace briveRen
                 }
                 // Part einlesen
                 int returnValue = ws.ExecuteQuery_Ext(Connection.Handle, Handle, idList.OuterXml, CONFIG.readOnly, true);
-                // This is sent before the query result is checked, so the client receives the
-                // first requested ID even when ExecuteQuery_Ext fails and nothing is evaluated.
-                Clients.Caller.getNewPart_id(Connection.loadedPart, IDs[0], 0, IDs[0], IDs[0], IDs[0], 0);
-
+                // The client hears of the first requested ID only when the parts were loaded.
                 if (returnValue == 0)
                 {
+                    Clients.Caller.getNewPart_id(Connection.loadedPart, IDs[0], 0, IDs[0], IDs[0], IDs[0], 0);
                     ws.EvaluateAllChars(Connection.Handle);
                 }
                 ws.FreeQuery(Connection.Handle, Handle);

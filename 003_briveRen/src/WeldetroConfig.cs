@@ -129,15 +129,15 @@ namespace briveRen
                                 }
                                 break;
                             case READONLYMODE:
-                                // The value "1" or "true" sets readOnly to false; any other text
-                                // sets it to true. Only these exact, case-sensitive strings count.
+                                // The value "1" or "true" sets readOnly to true; any other text
+                                // sets it to false. Only these exact, case-sensitive strings count.
                                 if (reader.Value.Equals("1") || reader.Value.Equals("true"))
                                 {
-                                    readOnly = false;
+                                    readOnly = true;
                                 }
                                 else
                                 {
-                                    readOnly = true;
+                                    readOnly = false;
                                 }
                                 break;
                             case DATADB:

@@ -41,10 +41,10 @@ namespace XMLtoRibbon
             this.kleineButtons = !String.IsNullOrEmpty(reader.GetAttribute(this.lblSizeAttribute)) && (reader.GetAttribute(this.lblSizeAttribute).Equals(this.lblSizeSmall) || reader.GetAttribute(this.lblSizeAttribute).Equals(btnSizeGlyph));
             int depth = reader.Depth;
 
-            // Stops at the first end element or when the reader is back at the start depth. A
+            // Stops when the reader is back at the start depth, on the button's own end tag. A
             // self-closing button has no children, so the first Read already moves on to a sibling
             // or parent.
-            while (reader.Read() && reader.NodeType != System.Xml.XmlNodeType.EndElement && depth != reader.Depth)
+            while (reader.Read() && depth < reader.Depth)
             {
                 if (reader.NodeType == System.Xml.XmlNodeType.Element)
                 {

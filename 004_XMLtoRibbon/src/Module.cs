@@ -69,20 +69,20 @@ namespace XMLtoRibbon
                 foreach (Toolbar tool in t.implToolbar)
                 {
                     // Sections captioned "Teilewechsel" are left out entirely. A section with no
-                    // caption throws here.
-                    if (tool.captRem.Equals("Teilewechsel"))
+                    // caption is written like any other.
+                    if (String.Equals(tool.captRem, "Teilewechsel"))
                     {
                         //Dieser Trick wird benutzt, um das Modul 'Teilewechsel' aus dem Ribbon zu entfernen.
                     }
                     else
                     {
-                        if (tool.captRem.Equals("Merkmalswechsel") && mm_bereits_durch)
+                        if (String.Equals(tool.captRem, "Merkmalswechsel") && mm_bereits_durch)
                         {
                             //Dieser Trick wird benutzt, um ein wiederholtes 'Merkmalswechsel' aus dem Ribbon zu entfernen.
                         }
                         else
                         {
-                            if (tool.captRem.Equals("Merkmalswechsel"))
+                            if (String.Equals(tool.captRem, "Merkmalswechsel"))
                             {
                                 mm_bereits_durch = true;
                             }
@@ -99,7 +99,7 @@ namespace XMLtoRibbon
 
                             bool splitted = false;
 
-                            if (!tool.captRem.Equals("Merkmalswechsel"))
+                            if (!String.Equals(tool.captRem, "Merkmalswechsel"))
                             {
                                 // Small buttons go into a two-row table; the second row starts at
                                 // Count/2, e.g. 5 buttons give 2 in the first row and 3 in the

@@ -46,25 +46,26 @@ namespace XMLtoRibbon
 
         /// <summary>
         /// Builds the caption id "group|key|subKey|S or P". Caption values win over the functional
-        /// ones, e.g. captKey "12", captSub "4" and no captGrp give "1|12|4|S". The P/S letter is
-        /// written back to captPlural, so a second call always yields "S".
+        /// ones, e.g. captKey "12", captSub "4" and no captGrp give "1|12|4|S". captPlural itself
+        /// is left as read, so every call gives the same id.
         /// </summary>
         public string getID()
         {
+            string plural;
             if(this.captPlural != null && this.captPlural.Equals("1"))
             {
-                this.captPlural = "P";
+                plural = "P";
             }
             else
             {
-                this.captPlural = "S";
+                plural = "S";
             }
 
-            String id = nvl(this.captGrp, this.group) + "|" + nvl(this.captKey, this.key) + "|" + nvl(this.captSubKey, this.subKey)+  "|" + this.captPlural;
+            String id = nvl(this.captGrp, this.group) + "|" + nvl(this.captKey, this.key) + "|" + nvl(this.captSubKey, this.subKey)+  "|" + plural;
             
             if( !String.IsNullOrEmpty(this.captKey) && !String.IsNullOrEmpty(this.captSubKey))
             {
-                id = (nvl(this.captGrp, "1") + "|" + this.captKey + "|" + this.captSubKey + "|" + this.captPlural);
+                id = (nvl(this.captGrp, "1") + "|" + this.captKey + "|" + this.captSubKey + "|" + plural);
             }
 
             return id;

@@ -23,9 +23,10 @@ namespace XMLtoRibbon
             {
                 this.implToolbar = new List<Toolbar>();
                 int depth = reader.Depth;
-                // Ends when the reader is back at the start depth. A self-closing template has no
-                // children, so the loop can read past it into later siblings.
-                while (reader.Read() && depth != reader.Depth)
+                bool empty = reader.IsEmptyElement;
+                // Ends when the reader is back at the start depth, on the end tag. A self-closing
+                // template has no children, so the reader stays on it.
+                while (!empty && reader.Read() && depth != reader.Depth)
                 {
                     if (reader.NodeType == System.Xml.XmlNodeType.Element)
                     {
@@ -47,8 +48,9 @@ namespace XMLtoRibbon
                         if (reader.Name.Equals(RibbonReader.TMPL))
                         {
                             // Nested templates are stored without a body; Module.toHTML later
-                            // resolves them by id.
+                            // resolves them by id. Their children are passed over up to the end tag.
                             this.subTemplate = new Template(reader, false);
+                            reader.ReadSubtree().Close();
                         }
 
                         if (reader.Name.Equals(RibbonReader.BUTTON))

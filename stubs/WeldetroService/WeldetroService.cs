@@ -176,6 +176,9 @@ namespace WeldetroService
 
         public string Url { get; private set; }
 
+        /// <summary>The queries that the open sessions hold, made and not yet freed.</summary>
+        public int OpenQueries { get { lock (this) return sessions.Values.Sum(s => s.Queries.Count); } }
+
         /// <summary>Reads the data file and starts answering on url (ending with "/").</summary>
         public static WeldetroServer Start(string url, string dataFile)
         {
