@@ -22,14 +22,20 @@ public class ReportTests
 
         public Dictionary<string, string> read(string text)
         {
-            string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReportTests");
-            Directory.CreateDirectory(dir);
-            string path = Path.Combine(dir, Guid.NewGuid() + ".rpt");
-            File.WriteAllText(path, text);
-            getReport(path);
+            getReport(Write(text));
             getAttributes();
             return properties;
         }
+    }
+
+    /// <summary>A report file of its own with this text; its path.</summary>
+    static string Write(string text)
+    {
+        string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReportTests");
+        Directory.CreateDirectory(dir);
+        string path = Path.Combine(dir, Guid.NewGuid() + ".rpt");
+        File.WriteAllText(path, text);
+        return path;
     }
 
     const string SAMPLE = "[Report]\nModule,20\nName,Werteverlauf\nUsage,1\nGrid,10,10\nPagesize,A4,1\nPagelog,0\n[Fonts]\nName,Arial\n";
@@ -62,10 +68,7 @@ public class ReportTests
     public void BerichtsergebnisIsMadeBeforeItsFileAndCollectsItsOwnKeys()
     {
         Report section = (Report)Activator.CreateInstance(typeof(Report).Assembly.GetType("InteractiveReport.Report_Berichtsergebnis"));
-        string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReportTests", Guid.NewGuid() + ".rpt");
-        Directory.CreateDirectory(Path.GetDirectoryName(path));
-        File.WriteAllText(path, "[Report]\nPagesize,A3\n[Berichtsergebnis]\nPagesize,A4,1\nName,Ergebnis\nORIENTATION,1\nWELDETRO_GRAPHIC,7400\nSECTION_GUID,42\n");
-        section.getReport(path);
+        section.getReport(Write("[Report]\nPagesize,A3\n[Berichtsergebnis]\nPagesize,A4,1\nName,Ergebnis\nORIENTATION,1\nWELDETRO_GRAPHIC,7400\nSECTION_GUID,42\n"));
         section.getAttributes();
 
         Assert.Equal(new Dictionary<string, string> { { "Pagesize", "A4,1" }, { "ORIENTATION", "1" }, { "WELDETRO_GRAPHIC", "7400" }, { "SECTION_GUID", "42" } },

@@ -13,7 +13,11 @@ namespace Backend.Tests
     /// <summary>The web application with monitoring switched off, so that only the called jobs answer.</summary>
     public class JobsApp : WebApp
     {
-        public JobsApp() : base(18080, s => s.Replace("<monitoring>DB</monitoring>", "<monitoring>none</monitoring>")) { }
+        public JobsApp() : this(18080, null) { }
+
+        protected JobsApp(int port, Func<string, string> dataXml)
+            : base(port, s => s.Replace("<monitoring>DB</monitoring>", "<monitoring>none</monitoring>"), null, dataXml)
+        { }
     }
 
     /// <summary>
@@ -34,7 +38,7 @@ namespace Backend.Tests
             return polled.Where(m => (string)m["M"] == name).Select(m => m["A"]).ToArray();
         }
 
-        private static JToken Call(JArray polled, string name)
+        internal static JToken Call(JArray polled, string name)
         {
             return Calls(polled, name).Single();
         }
@@ -237,10 +241,9 @@ namespace Backend.Tests
     }
 
     /// <summary>The jobs' web application on a service with 100 saved queries more.</summary>
-    public class ManyQueriesApp : WebApp
+    public class ManyQueriesApp : JobsApp
     {
-        public ManyQueriesApp() : base(18090, s => s.Replace("<monitoring>DB</monitoring>", "<monitoring>none</monitoring>"), null,
-            s => s.Replace("</Queries>", string.Concat(Enumerable.Range(1, 100).Select(i => "<Query name=\"Q" + i + "\" />")) + "</Queries>")) { }
+        public ManyQueriesApp() : base(18090, s => s.Replace("</Queries>", string.Concat(Enumerable.Range(1, 100).Select(i => "<Query name=\"Q" + i + "\" />")) + "</Queries>")) { }
     }
 
     public class ManyQueriesTests : IClassFixture<ManyQueriesApp>
@@ -257,7 +260,7 @@ namespace Backend.Tests
         {
             HubClient client = app.Connect();
             client.Send("GetFirstPartQuery");
-            JToken names = client.Poll().Single(m => (string)m["M"] == "fillQueryList")["A"][0];
+            JToken names = WELDETROHubTests.Call(client.Poll(), "fillQueryList")[0];
             Assert.Equal(103, names.Count(n => n.Type != JTokenType.Null));
             Assert.Equal("Q100", (string)names[102]);
         }
